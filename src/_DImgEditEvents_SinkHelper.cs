@@ -240,10 +240,10 @@ public sealed class _DImgEditEvents_SinkHelper : _DImgEditEvents
             m_EditingTextAnnotationDelegate(editing);
     }
 
-    public void MagnifierStatus(int status, int x, int y, int left, int top, int width, int height)
+    public void MagnifierStatus(int hWnd, int status, int magnifierZoom, int left, int top, int width, int height)
     {
         if (m_MagnifierStatusDelegate != null)
-            m_MagnifierStatusDelegate(status, x, y, left, top, width, height);
+            m_MagnifierStatusDelegate(hWnd, status, magnifierZoom, left, top, width, height);
     }
 
     /// <summary>
@@ -257,14 +257,14 @@ public sealed class _DImgEditEvents_SinkHelper : _DImgEditEvents
     }
 
     /// <summary>
-    /// Three by-reference flags return the handler's choice for a page of unsupported type: skip
-    /// this page, skip all such pages, or cancel. When no handler is attached all three keep the
+    /// Three by-reference flags return the handler's choice for a page of unsupported type: error
+    /// out, skip the page, or overwrite it. When no handler is attached all three keep the
     /// control's incoming values.
     /// </summary>
-    public void BadDocumentFileType(int page, ref bool skipPage, ref bool skipAll, ref bool cancel)
+    public void BadDocumentFileType(int page, ref bool errorOut, ref bool skipPage, ref bool overWritePage)
     {
         if (m_BadDocumentFileTypeDelegate != null)
-            m_BadDocumentFileTypeDelegate(page, ref skipPage, ref skipAll, ref cancel);
+            m_BadDocumentFileTypeDelegate(page, ref errorOut, ref skipPage, ref overWritePage);
     }
 
     public void NextPage()
@@ -280,13 +280,13 @@ public sealed class _DImgEditEvents_SinkHelper : _DImgEditEvents
     }
 
     /// <summary>
-    /// The handler may rewrite the overlay file name or set cancel; both go back to the control
+    /// The handler may rewrite the overlay file name or set tryAgain; both go back to the control
     /// after the call.
     /// </summary>
-    public void OverlayFileNotFound(ref string overlayFileName, ref bool cancel)
+    public void OverlayFileNotFound(ref string overlayFileName, ref bool tryAgain)
     {
         if (m_OverlayFileNotFoundDelegate != null)
-            m_OverlayFileNotFoundDelegate(ref overlayFileName, ref cancel);
+            m_OverlayFileNotFoundDelegate(ref overlayFileName, ref tryAgain);
     }
 
     public void ImageDragAndDrop()
