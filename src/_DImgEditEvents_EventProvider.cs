@@ -34,9 +34,7 @@ public sealed class _DImgEditEvents_EventProvider
         }
         _DImgEditEvents_SinkHelper sink = new _DImgEditEvents_SinkHelper();
         setHandler(sink);
-        int cookie;
-        m_ConnectionPoint.Advise(sink, out cookie);
-        sink.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
         m_aEventSinkHelpers.Add(sink);
     }
 
